@@ -1,0 +1,11 @@
+using System.Windows;
+
+namespace WpfBrowserApplication1
+{
+    public partial class App : Application
+    {
+        public App()
+        {
+        }
+    }
+}
