@@ -4,8 +4,5 @@ namespace WpfBrowserApplication1
 {
     public partial class App : Application
     {
-        public App()
-        {
-        }
     }
 }
